@@ -160,7 +160,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
                     for (i = 0; i < merker_array_1; i++)
                     {
                         // "typx=" + 5 Datenbytes + "\x0D"
-                        if (i > 10 && array_einlesen[i] == 0x0D && array_einlesen[i - 10] == 't' && array_einlesen[i - 9] == 'y' && array_einlesen[i - 8] == 'p' && array_einlesen[i - 7] == 'x' && array_einlesen[i - 6] == '=')
+                        if (i >= 10 && array_einlesen[i] == 0x0D && array_einlesen[i - 10] == 't' && array_einlesen[i - 9] == 'y' && array_einlesen[i - 8] == 'p' && array_einlesen[i - 7] == 'x' && array_einlesen[i - 6] == '=')
                         {
                             // A value above 1 marks a found type frame. timer1_Tick reads the data
                             // bytes back at offsets -5 to -1 from this index.

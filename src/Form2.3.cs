@@ -262,6 +262,12 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
                                 numericEdit_te0lii.Value = (dval / GlobalRef.teiler_i);
                                 numericEdit_te0lii.ValueChanged += numericEdit_te0lii_ValueChanged;
                             }
+                            else if (sarr[i].StartsWith("te0w="))
+                            {
+                                numericEdit_te0w.ValueChanged -= numericEdit_te0w_ValueChanged;
+                                numericEdit_te0w.Value = (dval);
+                                numericEdit_te0w.ValueChanged += numericEdit_te0w_ValueChanged;
+                            }
                             //######################## Trigger Eingang 1 ########################
                             else if (sarr[i].StartsWith("te1m="))
                             {
@@ -293,6 +299,12 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
                                 numericEdit_te1lii.ValueChanged -= numericEdit_te1lii_ValueChanged;
                                 numericEdit_te1lii.Value = (dval / GlobalRef.teiler_i);
                                 numericEdit_te1lii.ValueChanged += numericEdit_te1lii_ValueChanged;
+                            }
+                            else if (sarr[i].StartsWith("te1w="))
+                            {
+                                numericEdit_te1w.ValueChanged -= numericEdit_te1w_ValueChanged;
+                                numericEdit_te1w.Value = (dval);
+                                numericEdit_te1w.ValueChanged += numericEdit_te1w_ValueChanged;
                             }
                             else if (sarr[i].StartsWith("te1a="))
                             {
@@ -344,6 +356,12 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
                                 numericEdit_te2lii.ValueChanged -= numericEdit_te2lii_ValueChanged;
                                 numericEdit_te2lii.Value = (dval / GlobalRef.teiler_i);
                                 numericEdit_te2lii.ValueChanged += numericEdit_te2lii_ValueChanged;
+                            }
+                            else if (sarr[i].StartsWith("te2w="))
+                            {
+                                numericEdit_te2w.ValueChanged -= numericEdit_te2w_ValueChanged;
+                                numericEdit_te2w.Value = (dval);
+                                numericEdit_te2w.ValueChanged += numericEdit_te2w_ValueChanged;
                             }
                             else if (sarr[i].StartsWith("te2a="))
                             {

@@ -539,6 +539,12 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
                                 numericEdit_te0lii.Value = (zahl / GlobalRef.teiler_i);
                                 numericEdit_te0lii.ValueChanged += new System.EventHandler(this.numericEdit_te0lii_ValueChanged);
                             }
+                            else if (empfang[i].StartsWith("te0w=")) // Trigger0-Zeit
+                            {
+                                numericEdit_te0w.ValueChanged -= new System.EventHandler(this.numericEdit_te0w_ValueChanged);
+                                numericEdit_te0w.Value = zahl;
+                                numericEdit_te0w.ValueChanged += new System.EventHandler(this.numericEdit_te0w_ValueChanged);
+                            }
                             else if (empfang[i].StartsWith("te0q=")) // Trigger0-Quelle
                             {
                                 // Source codes run from 1 to 4. Code 0 selects nothing.
@@ -611,6 +617,12 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
                                 numericEdit_te1lii.Value = (zahl / GlobalRef.teiler_i);
                                 numericEdit_te1lii.ValueChanged += new System.EventHandler(this.numericEdit_te1lii_ValueChanged);
                             }
+                            else if (empfang[i].StartsWith("te1w=")) // Trigger1-Zeit
+                            {
+                                numericEdit_te1w.ValueChanged -= new System.EventHandler(this.numericEdit_te1w_ValueChanged);
+                                numericEdit_te1w.Value = zahl;
+                                numericEdit_te1w.ValueChanged += new System.EventHandler(this.numericEdit_te1w_ValueChanged);
+                            }
                             else if (empfang[i].StartsWith("te1q=")) // Trigger1-Quelle
                             {
                                 if (zahl_verwertet == 1) radioButton_te1q_ui.Checked = true;
@@ -631,9 +643,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
                             else if (empfang[i].StartsWith("te2m=")) // Trigger2-Modus
                             {
                                 if (zahl_verwertet == 0) radioButton_te2_deaktiv.Checked = true;
-                                // Code 1 for trigger 2 sets the button
-                                // radioButton_te1_immer_aktiv.
-                                if (zahl_verwertet == 1) radioButton_te1_immer_aktiv.Checked = true;
+                                if (zahl_verwertet == 1) radioButton_te2_immer_aktiv.Checked = true;
                                 if (zahl_verwertet == 2) radioButton_te2_aktiv_aktion.Checked = true;
                                 if (zahl_verwertet == 3) radioButton_te2_einmal_aktiv.Checked = true;
                             }
@@ -688,6 +698,12 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
                                 numericEdit_te2lii.ValueChanged -= new System.EventHandler(this.numericEdit_te2lii_ValueChanged);
                                 numericEdit_te2lii.Value = (zahl / GlobalRef.teiler_i);
                                 numericEdit_te2lii.ValueChanged += new System.EventHandler(this.numericEdit_te2lii_ValueChanged);
+                            }
+                            else if (empfang[i].StartsWith("te2w=")) // Trigger2-Zeit
+                            {
+                                numericEdit_te2w.ValueChanged -= new System.EventHandler(this.numericEdit_te2w_ValueChanged);
+                                numericEdit_te2w.Value = zahl;
+                                numericEdit_te2w.ValueChanged += new System.EventHandler(this.numericEdit_te2w_ValueChanged);
                             }
                             else if (empfang[i].StartsWith("te2q=")) // Trigger2-Quelle
                             {

@@ -621,7 +621,6 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.checkBox_do1.TabIndex = 49;
             this.checkBox_do1.Text = "digitaler Ausgang 1";
             this.checkBox_do1.UseVisualStyleBackColor = true;
-            this.checkBox_do1.Click += new System.EventHandler(this.radioButton_te1m_Click);
             //
             // checkBox_do2
             //

@@ -461,7 +461,6 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
 		private System.Windows.Forms.Panel panel_kurve_soll_aktion;
 		private System.Windows.Forms.Label label_kurve_soll_aktion;
 		private System.Windows.Forms.Label label_mess;
-		private System.ComponentModel.IContainer components = null;
 
 		/// <summary>
 		/// Every control field above is null until InitializeComponent assigns it. Any setup that

@@ -367,7 +367,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
                 if (textBox_eingabe.Lines[1].Contains("kid") == true) { textBox_ausgabe.Text += "\tid"; anzahl++; }
                 if (textBox_eingabe.Lines[1].Contains("r") == true) { textBox_ausgabe.Text += "\tr"; anzahl++; }
                 if (textBox_eingabe.Lines[1].Contains("do") == true) { textBox_ausgabe.Text += "\tdo"; anzahl++; }
-                if (textBox_eingabe.Lines[1].Contains("sid") == true) { textBox_ausgabe.Text += "\tsida\tsidv\tsidp"; anzahl+=2; }
+                if (textBox_eingabe.Lines[1].Contains("sid") == true) { textBox_ausgabe.Text += "\tsida\tsidv\tsidp"; anzahl+=3; }
 
                 textBox_ausgabe.Text += "\tZeit\r\n\r\n";
                 // Starts after the header line and leaves out the last three lines: "e", "k1wpon"

@@ -1,0 +1,192 @@
+// DataReceivedRaiser: a stand-in that makes Mono's System.IO.Ports.SerialPort raise DataReceived.
+//
+// Mono's SerialPort never raises DataReceived. This class runs one background thread that,
+// every few milliseconds, looks through the SerialPort fields of the open forms and, when an
+// open port holds more unread bytes than were left unread after its last event, raises
+// DataReceived on that thread (as .NET Framework raises it on a worker thread), through Mono's
+// internal SerialPort.OnDataReceived. A port that is closed or fails is skipped, not reported.
+using System;
+using System.Collections.Generic;
+using System.IO.Ports;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace MonoSerial
+{
+    public static class DataReceivedRaiser
+    {
+        private const int PollMilliseconds = 5;
+        private const BindingFlags InstanceFields =
+            BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
+
+        private static readonly object startLock = new object();
+        private static Thread thread;
+
+        private static MethodInfo onDataReceived;
+        private static object charsEventArgs;
+
+        // Per form type: its SerialPort fields, declared on the type or on its base types below Form.
+        private static readonly Dictionary<Type, FieldInfo[]> portFields = new Dictionary<Type, FieldInfo[]>();
+
+        // Per open port: the number of bytes left unread after the last event (or last seen).
+        private static readonly Dictionary<SerialPort, int> leftUnread = new Dictionary<SerialPort, int>();
+
+        /// <summary>Starts the polling thread. A second call does nothing.</summary>
+        public static void Start()
+        {
+            lock (startLock)
+            {
+                if (thread != null)
+                    return;
+
+                // Only Mono needs this; .NET Framework raises DataReceived itself.
+                if (Type.GetType("Mono.Runtime") == null)
+                    return;
+
+                onDataReceived = typeof(SerialPort).GetMethod("OnDataReceived",
+                    BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public,
+                    null, new[] { typeof(SerialDataReceivedEventArgs) }, null);
+                ConstructorInfo argsConstructor = typeof(SerialDataReceivedEventArgs).GetConstructor(
+                    BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public,
+                    null, new[] { typeof(SerialData) }, null);
+                if (onDataReceived == null || argsConstructor == null)
+                    return;
+                charsEventArgs = argsConstructor.Invoke(new object[] { SerialData.Chars });
+
+                thread = new Thread(Run);
+                thread.IsBackground = true;
+                thread.Name = "MonoSerial DataReceived";
+                thread.Start();
+            }
+        }
+
+        private static void Run()
+        {
+            while (true)
+            {
+                Thread.Sleep(PollMilliseconds);
+
+                var seen = new HashSet<SerialPort>();
+                foreach (Form form in OpenForms())
+                {
+                    foreach (SerialPort port in PortsOf(form))
+                    {
+                        if (seen.Add(port))
+                            Poll(port);
+                    }
+                }
+
+                // Forget ports that are no longer open or no longer held by an open form.
+                var gone = new List<SerialPort>();
+                foreach (SerialPort port in leftUnread.Keys)
+                {
+                    if (!seen.Contains(port))
+                        gone.Add(port);
+                }
+                foreach (SerialPort port in gone)
+                    leftUnread.Remove(port);
+            }
+        }
+
+        private static void Poll(SerialPort port)
+        {
+            try
+            {
+                if (!port.IsOpen)
+                {
+                    leftUnread.Remove(port);
+                    return;
+                }
+
+                int available = port.BytesToRead;
+                int left;
+                if (!leftUnread.TryGetValue(port, out left))
+                    left = 0;
+
+                if (available <= left)
+                {
+                    // Nothing new; if bytes were read elsewhere, count from what is left now.
+                    leftUnread[port] = available;
+                    return;
+                }
+
+                leftUnread[port] = available;
+                onDataReceived.Invoke(port, new[] { charsEventArgs });
+                leftUnread[port] = port.IsOpen ? port.BytesToRead : 0;
+            }
+            catch (TargetInvocationException e)
+            {
+                // The program's handler threw: shown, as .NET Framework would not hide it.
+                Console.Error.WriteLine(e.InnerException);
+            }
+            catch (Exception)
+            {
+                // The port closed or failed: skip it.
+            }
+        }
+
+        // A copy of Application.OpenForms; the collection may change while it is copied.
+        private static List<Form> OpenForms()
+        {
+            for (int attempt = 0; attempt < 10; attempt++)
+            {
+                try
+                {
+                    var forms = new List<Form>();
+                    foreach (Form form in Application.OpenForms)
+                    {
+                        if (form != null)
+                            forms.Add(form);
+                    }
+                    return forms;
+                }
+                catch (Exception)
+                {
+                    Thread.Sleep(1);
+                }
+            }
+            return new List<Form>();
+        }
+
+        private static IEnumerable<SerialPort> PortsOf(Form form)
+        {
+            var ports = new List<SerialPort>();
+            foreach (FieldInfo field in FieldsOf(form.GetType()))
+            {
+                SerialPort port;
+                try
+                {
+                    port = field.GetValue(form) as SerialPort;
+                }
+                catch (Exception)
+                {
+                    continue;
+                }
+                if (port != null)
+                    ports.Add(port);
+            }
+            return ports;
+        }
+
+        private static FieldInfo[] FieldsOf(Type formType)
+        {
+            FieldInfo[] fields;
+            if (portFields.TryGetValue(formType, out fields))
+                return fields;
+
+            var found = new List<FieldInfo>();
+            for (Type type = formType; type != null && type != typeof(Form); type = type.BaseType)
+            {
+                foreach (FieldInfo field in type.GetFields(InstanceFields))
+                {
+                    if (typeof(SerialPort).IsAssignableFrom(field.FieldType))
+                        found.Add(field);
+                }
+            }
+            fields = found.ToArray();
+            portFields[formType] = fields;
+            return fields;
+        }
+    }
+}
