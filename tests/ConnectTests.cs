@@ -5,7 +5,7 @@ using Xunit;
 namespace Bedienprogramm_elektronische_Lasten_V3x.Tests
 {
     /// <summary>Form1's OK: detection of the load against its stand-in, and the errors it checks.</summary>
-    public class ConnectTests
+    public class ConnectTests : ProgramTest
     {
         [Fact]
         public void Type_D_opens_Form2_with_triggers_and_connects_again_after_closing()

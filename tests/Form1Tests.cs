@@ -6,7 +6,7 @@ using Xunit;
 namespace Bedienprogramm_elektronische_Lasten_V3x.Tests
 {
     /// <summary>Start, language and preview: the jobs that need no load.</summary>
-    public class Form1Tests
+    public class Form1Tests : ProgramTest
     {
         [Fact]
         public void Start_lists_sorted_ports_with_first_selected_and_115200_and_the_loads_then_Beenden_closes()

@@ -5,7 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using Bedienprogramm_elektronische_Lasten_V3x;
+using NationalInstruments.UI.WindowsForms;
 
 namespace Bedienprogramm_elektronische_Lasten_V3x.Tests
 {
@@ -37,6 +37,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x.Tests
         /// <summary>Closes every open window from the top down and waits for Program.Main to end.</summary>
         public static void Stop()
         {
+            if (ui_thread == null || !ui_thread.IsAlive) return;
             for (int n = 0; n < 20 && ui_thread.IsAlive; n++)
             {
                 Form top = Forms().LastOrDefault();
@@ -103,13 +104,35 @@ namespace Bedienprogramm_elektronische_Lasten_V3x.Tests
         {
             Control c = Get<Control>(form, button);
             if (c is Button b) form.BeginInvoke((Action)b.PerformClick);
-            else form.BeginInvoke((Action)(() => { InvokeOnClick(c); }));
+            // A check box or radio button is clicked as the mouse does: its own OnClick checks it.
+            else form.BeginInvoke((Action)(() => Protected(c, "OnClick", EventArgs.Empty)));
         }
 
-        /// <summary>Clicks a check box or radio button as the mouse does: its own OnClick checks it.</summary>
-        static void InvokeOnClick(Control c)
+        /// <summary>Types a number into a number field and presses Enter.</summary>
+        public static void Type(Form form, string field, string text)
         {
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
+            TextBox box = Get<TextBox>(form, field);
+            Do(form, () =>
+            {
+                box.Text = text;
+                Protected(box, "OnKeyPress", new KeyPressEventArgs('\r'));
+            });
+        }
+
+        /// <summary>Drags a slide with the mouse from its left edge to x and lets it go.</summary>
+        public static void Drag(Form form, string slide, int x)
+        {
+            Control c = Get<Control>(form, slide);
+            Do(form, () =>
+            {
+                Protected(c, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 0, 5, 0));
+                Protected(c, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, x, 5, 0));
+            });
+        }
+
+        static void Protected(Control c, string method, EventArgs e)
+        {
+            c.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { e });
         }
 
         /// <summary>Waits for a message box, returns its text and answers it.</summary>
@@ -144,6 +167,31 @@ namespace Bedienprogramm_elektronische_Lasten_V3x.Tests
             return WaitFor<T>();
         }
 
+        public static double Value(Form form, string field)
+        {
+            return Read(form, () => Get<NumericEdit>(form, field).Value);
+        }
+
+        public static bool Lit(Form form, string array, int led)
+        {
+            return Read(form, () => Get<LedArray>(form, array)[led].Value);
+        }
+
+        public static bool Checked(Form form, string button)
+        {
+            return Read(form, () => Get<RadioButton>(form, button).Checked);
+        }
+
+        /// <summary>Waits until the window has sent what it queued, closes it, and connects again.</summary>
+        public static T Reconnect<T>(T form) where T : Form
+        {
+            Until(() => Read(form, () => Get<string>(form, "s_senden")) == "", 5000, "commands stayed queued");
+            Do(form, form.Close);
+            Until(() => !Forms().Contains(form), 5000, "the window stayed open");
+            Connect(Forms().OfType<Form1>().Single());
+            return WaitFor<T>();
+        }
+
         /// <summary>The repository's root, found upward from the test assembly.</summary>
         public static string Root()
         {
@@ -151,6 +199,15 @@ namespace Bedienprogramm_elektronische_Lasten_V3x.Tests
             while (!File.Exists(Path.Combine(dir, "stubs", "load", "load.py")))
                 dir = Path.GetDirectoryName(dir.TrimEnd('/'));
             return dir;
+        }
+    }
+
+    /// <summary>Tests that start the program: it is stopped after each, also when the test failed.</summary>
+    public abstract class ProgramTest : IDisposable
+    {
+        public void Dispose()
+        {
+            Ui.Stop();
         }
     }
 

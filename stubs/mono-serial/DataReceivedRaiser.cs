@@ -5,6 +5,7 @@
 // open port holds more unread bytes than were left unread after its last event, raises
 // DataReceived on that thread (as .NET Framework raises it on a worker thread), through Mono's
 // internal SerialPort.OnDataReceived. A port that is closed or fails is skipped, not reported.
+// The same thread hands each open form to AutoCheckOff.
 using System;
 using System.Collections.Generic;
 using System.IO.Ports;
@@ -70,6 +71,14 @@ namespace MonoSerial
                 var seen = new HashSet<SerialPort>();
                 foreach (Form form in OpenForms())
                 {
+                    try
+                    {
+                        AutoCheckOff.Hook(form);
+                    }
+                    catch (InvalidOperationException)
+                    {
+                        // The form's controls changed meanwhile: hooked on the next round.
+                    }
                     foreach (SerialPort port in PortsOf(form))
                     {
                         if (seen.Add(port))
