@@ -124,9 +124,9 @@ namespace MonoSerial
                 onDataReceived.Invoke(port, new[] { charsEventArgs });
                 leftUnread[port] = port.IsOpen ? port.BytesToRead : 0;
             }
-            catch (TargetInvocationException e)
+            catch (TargetInvocationException e) when (port.IsOpen)
             {
-                // The program's handler threw: shown, as .NET Framework would not hide it.
+                // The program's handler threw on an open port: shown, as .NET Framework would not hide it.
                 Console.Error.WriteLine(e.InnerException);
             }
             catch (Exception)
