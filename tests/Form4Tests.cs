@@ -10,11 +10,15 @@ namespace Bedienprogramm_elektronische_Lasten_V3x.Tests
     public class Form4Tests : ProgramTest
     {
         [Fact]
-        public void Curve_written_to_the_load_reads_back_equal()
+        public void Curve_written_to_the_load_reads_back_equal_and_the_measuring_memory_is_read()
         {
-            using (new Load("--type C"))
+            using (new Load("--type E"))
             {
-                Form4 form4 = OpenForm4(Ui.Open<Form2>());
+                Form3 form3 = Ui.Open<Form3>();
+                Ui.Click(form3, "checkBox_uist");
+                Ui.Click(form3, "button_km");
+                Ui.Until(() => Ui.Lit(form3, "ledArray_aktion1", 1), 5000, "the measuring action did not start");
+                Form4 form4 = OpenForm4(form3);
                 Ui.Click(form4, "checkBox_id");
                 Ui.Click(form4, "button_kurvenkopf_eingabe");
                 TextBox eingabe = Ui.Get<TextBox>(form4, "textBox_eingabe");
@@ -31,6 +35,12 @@ namespace Bedienprogramm_elektronische_Lasten_V3x.Tests
                 Ui.Click(form4, "button_text_eingabe_loeschen");
                 Ui.Click(form4, "button_kurve_in_eingabe");
                 Assert.Equal(curve, Ui.Read(form4, () => eingabe.Text));
+
+                Ui.Click(form4, "button_mess_auslesen");
+                Assert.Equal("Kurve / Messpeicher wurde erfolgreich ausgelesen.", Ui.Answer());
+                string[] mess = Ui.Read(form4, () => Ui.Get<TextBox>(form4, "textBox_ausgabe").Lines);
+                Assert.Equal(new[] { "Messpeicher", "", "\tui\tZeit", "" }, mess.Take(4));
+                Assert.Matches(@"^1\t\d+\t0$", mess[4]);
                 Ui.Stop();
             }
         }

@@ -3,8 +3,11 @@
 // Mono's SerialPort never raises DataReceived. This class runs one background thread that,
 // every few milliseconds, looks through the SerialPort fields of the open forms and, when an
 // open port holds more unread bytes than were left unread after its last event, raises
-// DataReceived on that thread (as .NET Framework raises it on a worker thread), through Mono's
-// internal SerialPort.OnDataReceived. A port that is closed or fails is skipped, not reported.
+// DataReceived through Mono's internal SerialPort.OnDataReceived. .NET Framework raises it on a
+// worker thread; here it runs on the form's own thread, because the handlers set controls and
+// Mono's Windows Forms is not safe for that from another thread (seen: crashes). This thread waits
+// for the handler, so one port raises one event at a time, as on .NET Framework. A port that is
+// closed or fails is skipped, not reported.
 // The same thread hands each open form to AutoCheckOff.
 using System;
 using System.Collections.Generic;
@@ -82,7 +85,7 @@ namespace MonoSerial
                     foreach (SerialPort port in PortsOf(form))
                     {
                         if (seen.Add(port))
-                            Poll(port);
+                            Poll(port, form);
                     }
                 }
 
@@ -98,7 +101,7 @@ namespace MonoSerial
             }
         }
 
-        private static void Poll(SerialPort port)
+        private static void Poll(SerialPort port, Form form)
         {
             try
             {
@@ -121,7 +124,15 @@ namespace MonoSerial
                 }
 
                 leftUnread[port] = available;
-                onDataReceived.Invoke(port, new[] { charsEventArgs });
+                IAsyncResult call = form.BeginInvoke((Action)(() => onDataReceived.Invoke(port, new[] { charsEventArgs })));
+                // A form that closed meanwhile may never run it: its thread may have ended.
+                while (!call.AsyncWaitHandle.WaitOne(100))
+                {
+                    if (!OpenForms().Contains(form))
+                        break;
+                }
+                if (call.IsCompleted)
+                    form.EndInvoke(call);
                 leftUnread[port] = port.IsOpen ? port.BytesToRead : 0;
             }
             catch (TargetInvocationException e) when (port.IsOpen)
