@@ -20,7 +20,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x.Tests
                 Assert.Equal(1000, GlobalRef.teiler_i);
                 Assert.True(Ui.Read(form2, () => Ui.Get<Panel>(form2, "panel_trigger0").Visible));
                 Ui.Do(form2, form2.Close);
-                Ui.Until(() => !Ui.Forms().Contains(form2), 5000, "Form2 stayed open");
+                Ui.Closed(form2, "Form2 stayed open");
 
                 // The load has echo off now and answers at the very start of Form1's buffer.
                 Ui.Connect(form1);

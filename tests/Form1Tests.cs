@@ -23,7 +23,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x.Tests
                 Assert.Equal(4, Ui.Read(form1, () => Ui.Get<ListView>(form1, "listView1").Items.Count));
 
                 Ui.Click(form1, "button_beenden");
-                Ui.Until(() => !Ui.Forms().Contains(form1), 5000, "Form1 stayed open");
+                Ui.Closed(form1, "Form1 stayed open");
                 Ui.Stop();
             }
         }
@@ -59,20 +59,20 @@ namespace Bedienprogramm_elektronische_Lasten_V3x.Tests
             Assert.False(Ui.Read(b, () => Ui.Get<Panel>(b, "panel_trigger0").Visible));
             Assert.False(Ui.Read(b, () => Ui.Get<Panel>(b, "panel_aktionen").Visible));
             Ui.Do(b, b.Close);
-            Ui.Until(() => !Ui.Forms().Contains(b), 5000, "preview B stayed open");
+            Ui.Closed(b, "preview B stayed open");
 
             Ui.Click(form1, "button_vorschau_el_d");
             Form2 d = Ui.WaitFor<Form2>();
             Assert.True(Ui.Read(d, () => Ui.Get<Panel>(d, "panel_trigger0").Visible && Ui.Get<Panel>(d, "panel_ri").Visible));
             Assert.True(Ui.Read(d, () => Ui.Get<Panel>(d, "panel_aktionen").Visible));
             Ui.Do(d, d.Close);
-            Ui.Until(() => !Ui.Forms().Contains(d), 5000, "preview D stayed open");
+            Ui.Closed(d, "preview D stayed open");
 
             Ui.Click(form1, "button_vorschau_el_e");
             Form3 e = Ui.WaitFor<Form3>();
             Assert.False(Ui.Read(e, () => Ui.Get<Panel>(e, "panel_fid").Visible));
             Ui.Do(e, e.Close);
-            Ui.Until(() => !Ui.Forms().Contains(e), 5000, "preview E stayed open");
+            Ui.Closed(e, "preview E stayed open");
 
             Ui.Click(form1, "button_vorschau_el_f");
             Form3 f = Ui.WaitFor<Form3>();

@@ -86,7 +86,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x.Tests
             {
                 Form2 form2 = Ui.Open<Form2>();
                 Assert.Equal("Zuviele Fehler. Programm wird beendet.", Ui.Answer());
-                Ui.Until(() => !Ui.Forms().Contains(form2), 5000, "Form2 stayed open");
+                Ui.Closed(form2, "Form2 stayed open");
                 Ui.Stop();
             }
         }

@@ -75,7 +75,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x.Tests
             {
                 Form3 form3 = Ui.Open<Form3>();
                 Assert.Equal("Zuviele Fehler. Programm wird beendet.", Ui.Answer());
-                Ui.Until(() => !Ui.Forms().Contains(form3), 5000, "Form3 stayed open");
+                Ui.Closed(form3, "Form3 stayed open");
                 Ui.Stop();
             }
         }

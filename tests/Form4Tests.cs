@@ -55,7 +55,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x.Tests
                 Write(form4, "k1wpoff\r\nkid1\r\n5\r\nzehn\r\ne\r\nk1wpon\r\n");
                 Assert.Equal("Wert falsch\n", Ui.Answer());
                 Ui.Click(form4, "button_beenden");
-                Ui.Until(() => !Ui.Forms().Contains(form4), 5000, "Form4 stayed open");
+                Ui.Closed(form4, "Form4 stayed open");
 
                 Ui.Click(form2, "checkBox_kurve_starten");
                 Ui.Click(form2, "button_km");
@@ -152,7 +152,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x.Tests
                 Field<ComboBox>(dialog, typeof(FileDialog), "fileNameComboBox").Text = path;
                 Field<Button>(dialog, typeof(FileDialog), "openSaveButton").PerformClick();
             }));
-            Ui.Until(() => !Ui.Forms().Contains(form), 5000, "the file dialog stayed open");
+            Ui.Closed(form, "the file dialog stayed open");
         }
 
         static T Field<T>(object owner, System.Type type, string name)

@@ -42,7 +42,10 @@ namespace Bedienprogramm_elektronische_Lasten_V3x.Tests
             {
                 Form top = Forms().LastOrDefault();
                 if (top != null)
+                {
                     Do(top, () => { if (top.Modal) top.DialogResult = DialogResult.Cancel; else top.Close(); });
+                    Closed(top, top.GetType().Name + " stayed open");
+                }
                 ui_thread.Join(500);
             }
             Assert(!ui_thread.IsAlive, "the program did not end");
@@ -55,6 +58,16 @@ namespace Bedienprogramm_elektronische_Lasten_V3x.Tests
                 try { return Application.OpenForms.Cast<Form>().ToArray(); }
                 catch (InvalidOperationException) { Thread.Sleep(10); }
             }
+        }
+
+        /// <summary>
+        /// Waits until the window has left Application.OpenForms and, if it was modal, its message
+        /// loop has returned. Under Mono a window closed while that loop still runs (it returns
+        /// only after the next message) loses the quit message of Application.Run.
+        /// </summary>
+        public static void Closed(Form form, string what)
+        {
+            Until(() => !Forms().Contains(form) && !form.Modal, 5000, what);
         }
 
         public static T WaitFor<T>(int ms = 20000) where T : Form
@@ -141,7 +154,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x.Tests
             Form box = WaitForForm(f => f.GetType().Name == "MessageBoxForm", ms);
             string text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
             Do(box, () => box.DialogResult = answer);
-            Until(() => !Forms().Contains(box), 5000, "the message box stayed open");
+            Closed(box, "the message box stayed open");
             return text;
         }
 
@@ -187,7 +200,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x.Tests
         {
             Until(() => Read(form, () => Get<string>(form, "s_senden")) == "", 5000, "commands stayed queued");
             Do(form, form.Close);
-            Until(() => !Forms().Contains(form), 5000, "the window stayed open");
+            Closed(form, "the window stayed open");
             Connect(Forms().OfType<Form1>().Single());
             return WaitFor<T>();
         }
