@@ -9,7 +9,6 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
         static void Main()
         {
             Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new Form1());
         }
     }
