@@ -14,15 +14,11 @@ namespace MonoSerial
     {
         private static readonly HashSet<RadioButton> hooked = new HashSet<RadioButton>();
 
-        public static void Hook(Control parent)
+        public static void Hook(Control control)
         {
-            foreach (Control control in parent.Controls)
-            {
-                RadioButton button = control as RadioButton;
-                if (button != null && !button.AutoCheck && hooked.Add(button))
-                    button.Click += (sender, e) => button.Checked = !button.Checked;
-                Hook(control);
-            }
+            RadioButton button = control as RadioButton;
+            if (button != null && !button.AutoCheck && hooked.Add(button))
+                button.Click += (sender, e) => button.Checked = !button.Checked;
         }
     }
 }

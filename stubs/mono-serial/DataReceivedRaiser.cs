@@ -8,7 +8,7 @@
 // Mono's Windows Forms is not safe for that from another thread (seen: crashes). This thread waits
 // for the handler, so one port raises one event at a time, as on .NET Framework. A port that is
 // closed or fails is skipped, not reported.
-// The same thread hands each open form to AutoCheckOff.
+// The same thread hands each open form to AutoCheckOff and EnterNewLine.
 using System;
 using System.Collections.Generic;
 using System.IO.Ports;
@@ -76,7 +76,7 @@ namespace MonoSerial
                 {
                     try
                     {
-                        AutoCheckOff.Hook(form);
+                        HookControls(form);
                     }
                     catch (InvalidOperationException)
                     {
@@ -98,6 +98,17 @@ namespace MonoSerial
                 }
                 foreach (SerialPort port in gone)
                     leftUnread.Remove(port);
+            }
+        }
+
+        // Hands every control of the form to the fixes of Mono's differences.
+        private static void HookControls(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                AutoCheckOff.Hook(control);
+                EnterNewLine.Hook(control);
+                HookControls(control);
             }
         }
 
