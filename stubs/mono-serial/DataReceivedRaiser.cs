@@ -8,7 +8,7 @@
 // Mono's Windows Forms is not safe for that from another thread (seen: crashes). This thread waits
 // for the handler, so one port raises one event at a time, as on .NET Framework. A port that is
 // closed or fails is skipped, not reported.
-// The same thread hands each open form to AutoCheckOff and EnterNewLine.
+// The same thread hands each control of the open forms to AutoCheckOff and EnterNewLine.
 using System;
 using System.Collections.Generic;
 using System.IO.Ports;
