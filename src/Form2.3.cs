@@ -15,6 +15,14 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
         {
             //!!!ACHTUNG!!! Hier kommen die Rohdaten von der Seriell-Schnittstelle direkt rein. Nur die Zeiger (strings) auf die Objekte werden bisher kopiert.
 
+            // SerialPort raises this event on a worker thread, and the code below sets controls of
+            // this form. The call is therefore handed to the form's own thread and runs there.
+            if (InvokeRequired)
+            {
+                BeginInvoke(new SerialDataReceivedEventHandler(serialPort1_DataReceived), sender, e);
+                return;
+            }
+
             int i, j, len, val;
             double dval;
             string[] sarr = new string[100000]; //maximale Anzahl Daten, somit auch Anzahl Befehle insgesamt

@@ -442,6 +442,13 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
 
         private void serialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
+            // SerialPort raises this event on a worker thread, and the code below sets controls of
+            // this form. The call is therefore handed to the form's own thread and runs there.
+            if (InvokeRequired)
+            {
+                BeginInvoke(new SerialDataReceivedEventHandler(serialPort1_DataReceived), sender, e);
+                return;
+            }
             int i;
             string[] str = new string[100000];
 

@@ -20,6 +20,8 @@ namespace Bedienprogramm_elektronische_Lasten_V3x.Tests
 
         static Ui()
         {
+            // As under .NET Framework's debugger: a control touched from another thread throws.
+            Control.CheckForIllegalCrossThreadCalls = true;
             MonoSerial.DataReceivedRaiser.Start();
         }
 

@@ -3,10 +3,10 @@
 // Mono's SerialPort never raises DataReceived. This class runs one background thread that,
 // every few milliseconds, looks through the SerialPort fields of the open forms and, when an
 // open port holds more unread bytes than were left unread after its last event, raises
-// DataReceived through Mono's internal SerialPort.OnDataReceived. .NET Framework raises it on a
-// worker thread; here it runs on the form's own thread, because the handlers set controls and
-// Mono's Windows Forms is not safe for that from another thread (seen: crashes). This thread waits
-// for the handler, so one port raises one event at a time, as on .NET Framework. A port that is
+// DataReceived through Mono's internal SerialPort.OnDataReceived, on this thread, as .NET
+// Framework raises it on a worker thread. A handler that sets controls hands its work to its form's
+// thread; this thread then waits until the form's thread has run all that was handed to it, so one
+// port raises one event at a time and bytes the handler left unread are known. A port that is
 // closed or fails is skipped, not reported.
 // The same thread hands each control of the open forms to AutoCheckOff and EnterNewLine.
 using System;
@@ -135,7 +135,9 @@ namespace MonoSerial
                 }
 
                 leftUnread[port] = available;
-                IAsyncResult call = form.BeginInvoke((Action)(() => onDataReceived.Invoke(port, new[] { charsEventArgs })));
+                onDataReceived.Invoke(port, new[] { charsEventArgs });
+                // Runs on the form's thread after what the handler handed to it.
+                IAsyncResult call = form.BeginInvoke((Action)(() => { }));
                 // A form that closed meanwhile may never run it: its thread may have ended.
                 while (!call.AsyncWaitHandle.WaitOne(100))
                 {
