@@ -59,11 +59,12 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
                         len = sarr[i].IndexOf("=", 0) + 2;
                         // len is two past the '=', so the Substring below starts right after the
                         // '=' and drops the final "\n". For example, "ui=12500\n" has '=' at index
-                        // 2, so len is 4. Substring(3, 9 - 4) gives "12500".
+                        // 2, so len is 4. Substring(3, 9 - 4) gives "12500". A space after the '='
+                        // is trimmed, so "ui= 12500\n" gives the same.
                         if (len >= 0)
                         {
                             //erstelle char- und dann double-Zeichenkette vom Messwert ab HIER und Messwert n
-                            carr = sarr[i].Substring(len - 1, sarr[i].Length - len).ToCharArray();
+                            carr = sarr[i].Substring(len - 1, sarr[i].Length - len).TrimStart().ToCharArray();
                             // The value is rebuilt from zero for every line, so no value carries
                             // over between lines.
                             dval = 0.0;

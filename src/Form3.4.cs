@@ -87,10 +87,10 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
                         j = empfang[i].IndexOf("=", 0) + 2; // Index vom Gleichzeichen finden
                         if (j >= 0) // Leerzeichen nach "=" für Parser notwendig
                         {
-                            // The substring starts at the character after '=', which is the space,
-                            // and leaves out the trailing '\n'. For "ui= 12\n", j is 4, and
-                            // Substring(3, 3) gives " 12".
-                            zs = empfang[i].Substring(j - 1, empfang[i].Length - j).ToCharArray();
+                            // The substring starts at the character after '=' and leaves out the
+                            // trailing '\n'. A space there is trimmed, so "ui= 12\n" gives "12",
+                            // as "ui=12\n" does.
+                            zs = empfang[i].Substring(j - 1, empfang[i].Length - j).TrimStart().ToCharArray();
                             zahl = 0; zahl_verwertet = 0;
                             // The loop builds the number one digit at a time. The characters 'u',
                             // 'm' and 's' scale the value built so far instead of adding a digit.
@@ -104,10 +104,8 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
                                 else if (zs[j] == 's') zahl *= 1000;
                                 else
                                 {
-                                    // Every other character is treated as a decimal digit. Because
-                                    // the digits are handled in base 10, a space adds ' ' - '0',
-                                    // which is -16, to the value. For example, " 12" becomes
-                                    // (-16*10 + 1)*10 + 2 = -1588.
+                                    // Every other character is treated as a decimal digit, by its
+                                    // distance from '0'. For example, "12" becomes 1*10 + 2 = 12.
                                     zahl *= 10;
                                     zahl += zs[j] - '0';
                                 }

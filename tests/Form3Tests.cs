@@ -69,6 +69,23 @@ namespace Bedienprogramm_elektronische_Lasten_V3x.Tests
         }
 
         [Fact]
+        public void Replies_with_a_space_after_the_equals_sign_are_read_by_Form2_and_Form3()
+        {
+            using (new Load("--type D --space"))
+            {
+                Form2 form2 = Ui.Open<Form2>();
+                Ui.Until(() => Ui.Value(form2, "numericEdit_ui") > 11, 5000, "Form2 did not read ui");
+                Ui.Stop();
+            }
+            using (new Load("--type E --space"))
+            {
+                Form3 form3 = Ui.Open<Form3>();
+                Ui.Until(() => Ui.Value(form3, "numericEdit_ui") > 11, 5000, "Form3 did not read ui");
+                Ui.Stop();
+            }
+        }
+
+        [Fact]
         public void Five_unknown_command_replies_close_Form3()
         {
             using (new Load("--type E --unknown m1"))

@@ -9,7 +9,7 @@ serial protocol as the program's forms use it (load-protocol.md): replies are li
 Usage:
   python3 stubs/load/load.py [--port PATH] [--type B|C|D|E|F] [--range N] [--features N]
                              [--typx B1,B2,B3,B4,B5] [--version D] [--unknown KEY[,KEY...]]
-                             [--silent]
+                             [--silent] [--space]
 
   --port      link to the pty slave (default /dev/ttyUSB0), removed on SIGTERM/SIGINT
   --type      load type, typx byte 4 (B=1 ... F=5, default E)
@@ -19,6 +19,7 @@ Usage:
   --version   digit in "Version Vel1f1.<d>" (default 2)
   --unknown   command keys answered "Befehl unbekannt" (e.g. m1)
   --silent    link the pty but never answer (a port with no load on it)
+  --space     reply to value queries with a space after the "=" ("ui= 12000")
 
 When the link is ready it prints "ready PATH" and serves until terminated.
 
@@ -82,8 +83,9 @@ def line(text):
 
 
 class Load:
-    def __init__(self, typx, version, unknown):
+    def __init__(self, typx, version, unknown, equals='='):
         self.typx = typx
+        self.equals = equals
         self.version = version
         self.unknown = unknown
         b2, b4 = typx[1], typx[3]
@@ -240,9 +242,9 @@ class Load:
         if cmd == 'mess?':
             return self.table(self.mess_cols, self.mess_rows)
         if cmd == key + '?' and key in MEASURED:
-            return line('%s=%d' % (key, self.actual()[key]))
+            return line('%s%s%d' % (key, self.equals, self.actual()[key]))
         if cmd == key + '?' and key in self.set:
-            return line('%s=%s%s' % (key, self.set[key], 'm' if key in TIMES else ''))
+            return line('%s%s%s%s' % (key, self.equals, self.set[key], 'm' if key in TIMES else ''))
         if ' ' in cmd and key in self.set:
             arg = cmd.split(' ', 1)[1].strip()
             value = arg if arg == '>' and key in ('r', 'tr') else number(arg)
@@ -273,13 +275,15 @@ def main():
     p.add_argument('--version', default='2')
     p.add_argument('--unknown', default='')
     p.add_argument('--silent', action='store_true')
+    p.add_argument('--space', action='store_true')
     a = p.parse_args()
     typx = [9, a.range, a.features, 'BCDEF'.index(a.type) + 1, 0x0A]
     if a.typx:
         typx = [byte_value(b) for b in a.typx.split(',')]
         if len(typx) != 5:
             p.error('--typx needs five bytes')
-    load = Load([b & 0xFF for b in typx], a.version, set(k for k in a.unknown.split(',') if k))
+    load = Load([b & 0xFF for b in typx], a.version, set(k for k in a.unknown.split(',') if k),
+                '= ' if a.space else '=')
 
     def stop(signum, frame):
         sys.exit(0)
