@@ -197,6 +197,9 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
                 // Removing "\n" turns each "\r\n" line of the text box into one "\r"-terminated
                 // command. An empty line becomes a lone "\r".
                 s_senden += (textBox_eingabe.Text.Replace("\n", ""));
+                // A last line without a line break gets its "\r" here, so it is sent on its own.
+                if (s_senden != "" && s_senden.EndsWith("\r") == false)
+                    s_senden += "\r";
             }
         }
 

@@ -25,7 +25,8 @@ namespace Bedienprogramm_elektronische_Lasten_V3x.Tests
                 string template = Ui.Read(form4, () => eingabe.Text);
                 Assert.Equal("k1wpoff\r\nkid1\r\n\r\ne\r\nk1wpon\r\n", template);
                 string curve = template.Replace("\r\n\r\n", "\r\n5\r\n100\r\n10\r\n200\r\n");
-                Ui.Do(form4, () => eingabe.Text = curve);
+                // Without its last line break, as a user may leave the text.
+                Ui.Do(form4, () => eingabe.Text = curve.TrimEnd());
                 Ui.Click(form4, "button_k1_einlesen");
                 Assert.Equal("Möchten Sie wirklich die Kurve einlesen?", Ui.Answer(DialogResult.Yes));
                 Assert.Equal("Kurve wurde erfolgreich eingelesen.", Ui.Answer());
