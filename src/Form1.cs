@@ -166,7 +166,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
                             // bytes back at offsets -5 to -1 from this index.
                             merker_array_2 = i;
                         }
-                        // "Version Vel1f1.x\x0D"
+                        // "Version Vel1f1.x\n\x0D" (the load ends each line in "\n\r")
                         if (i > 16 && array_einlesen[i] == 0x0D && array_einlesen[i - 17] == 'V' && array_einlesen[i - 16] == 'e' && array_einlesen[i - 15] == 'r' && array_einlesen[i - 14] == 's' && array_einlesen[i - 13] == 'i' && array_einlesen[i - 12] == 'o' && array_einlesen[i - 11] == 'n' && array_einlesen[i - 10] == ' ' && array_einlesen[i - 9] == 'V' && array_einlesen[i - 8] == 'e' && array_einlesen[i - 7] == 'l' && array_einlesen[i - 6] == '1' && array_einlesen[i - 5] == 'f' && array_einlesen[i - 4] == '1' && array_einlesen[i - 3] == '.')
                         {
                             // A version digit of 0 or 1 switches off the 10s resistance range. Any
@@ -345,12 +345,14 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
                             Form2 form2 = new Form2();
                             this.AddOwnedForm(form2);
                             form2.ShowDialog();
+                            form2.Dispose();
                         }
                         else
                         {
                             Form3 form3 = new Form3();
                             this.AddOwnedForm(form3);
                             form3.ShowDialog();
+                            form3.Dispose();
                         }
                     }
                 }
@@ -377,6 +379,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             Form2 form2 = new Form2();
             this.AddOwnedForm(form2);
             form2.ShowDialog();
+            form2.Dispose();
         }
 
         private void button_vorschau_el_b_Click(System.Object sender, System.EventArgs e)
@@ -401,11 +404,13 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
         }
 
         /// <summary>
-        /// Shared preview setup for types E and F. The dividers keep whatever they held before.
+        /// Shared preview setup for types E and F.
         /// </summary>
         private void vorschau_e_f()
         {
             GlobalRef.maxid = 100;
+            GlobalRef.teiler_i = 1000;
+            GlobalRef.teiler_pi = 10;
             GlobalRef.maxis = 40;
             GlobalRef.maxpi = 6000;
             GlobalRef.maxri = 60000;
@@ -418,6 +423,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             Form3 form3 = new Form3();
             this.AddOwnedForm(form3);
             form3.ShowDialog();
+            form3.Dispose();
         }
 
         private void button_vorschau_el_e_Click(System.Object sender, System.EventArgs e)

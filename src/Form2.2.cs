@@ -17,7 +17,8 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             try
             {
                 // The fault limit is checked before anything is sent in this tick. The timer is
-                // stopped first so no further tick runs while the message box is open.
+                // stopped first so no further tick runs while the message box is open, and the
+                // return skips any further write on this tick.
                 if (fehler_kommunikation >= 5)
                 {
                     timer1.Enabled = false;
@@ -32,6 +33,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
                     }
 
                     Close();
+                    return;
                 }
 
                 // Queued set commands take priority over polling. While anything is queued the
@@ -338,6 +340,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             // ShowDialog blocks until Form4 closes. Only then is the port reopened by
             // port_oeffnen.
             F4.ShowDialog();
+            F4.Dispose();
 
             port_oeffnen();
         }

@@ -183,6 +183,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             // ShowDialog blocks here, so the port is reopened only after the table window has
             // closed.
             tabelle.ShowDialog();
+            tabelle.Dispose();
 
             //Port's wieder öffnen
             port_oeffnen();
