@@ -336,9 +336,9 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
 
                 // Row 3 is the blank line under the header and yields the line break that ends the
                 // "k...1" line. Each data row loses its leading row number, and its tabs become
-                // line breaks, so "1\t5\t100" gives "5\r\n100\r\n". The last line is skipped, so
-                // the text must end with a line break or the last row is lost.
-                for (zeile = 3; zeile < textBox_ausgabe.Lines.Length - 1; zeile++)
+                // line breaks, so "1\t5\t100" gives "5\r\n100\r\n". The empty line after a final
+                // line break is skipped; a last row without one is kept.
+                for (zeile = 3; zeile < textBox_ausgabe.Lines.Length - (textBox_ausgabe.Text.EndsWith("\n") ? 1 : 0); zeile++)
                     eingabe += (textBox_ausgabe.Lines[zeile].Remove(0, 1 + textBox_ausgabe.Lines[zeile].IndexOf("\t"))).Replace("\t", "\r\n") + "\r\n";
 
                 textBox_eingabe.Text += String.Concat(eingabe, "e\r\nk1wpon\r\n");
@@ -373,9 +373,9 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
                 if (textBox_eingabe.Lines[1].Contains("sid") == true) { textBox_ausgabe.Text += "\tsida\tsidv\tsidp"; anzahl+=3; }
 
                 textBox_ausgabe.Text += "\tZeit\r\n\r\n";
-                // Starts after the header line and leaves out the last three lines: "e", "k1wpon"
-                // and the empty line after the final line break.
-                for (zeile = 2; zeile < textBox_eingabe.Lines.Length - 3; zeile++)
+                // Starts after the header line and leaves out "e", "k1wpon" and the empty line after
+                // a final line break.
+                for (zeile = 2; zeile < textBox_eingabe.Lines.Length - (textBox_eingabe.Text.EndsWith("\n") ? 3 : 2); zeile++)
                 {
                     if ((zeile - 1) % anzahl == 1)
                         textBox_ausgabe.Text += ((zeile - 1) / anzahl + 1).ToString() + "\t";
