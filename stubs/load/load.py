@@ -19,7 +19,7 @@ Usage:
   --version   digit in "Version Vel1f1.<d>" (default 2)
   --unknown   command keys answered "Befehl unbekannt" (e.g. m1)
   --silent    link the pty but never answer (a port with no load on it)
-  --space     reply to value queries with a space after the "=" ("ui= 12000")
+  --space     reply to value queries with a space after the "=" of a number ("ui= 12000")
 
 When the link is ready it prints "ready PATH" and serves until terminated.
 
@@ -244,7 +244,8 @@ class Load:
         if cmd == key + '?' and key in MEASURED:
             return line('%s%s%d' % (key, self.equals, self.actual()[key]))
         if cmd == key + '?' and key in self.set:
-            return line('%s%s%s%s' % (key, self.equals, self.set[key], 'm' if key in TIMES else ''))
+            equals = '=' if self.set[key] == '>' else self.equals
+            return line('%s%s%s%s' % (key, equals, self.set[key], 'm' if key in TIMES else ''))
         if ' ' in cmd and key in self.set:
             arg = cmd.split(' ', 1)[1].strip()
             value = arg if arg == '>' and key in ('r', 'tr') else number(arg)
