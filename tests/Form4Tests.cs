@@ -77,13 +77,13 @@ namespace Bedienprogramm_elektronische_Lasten_V3x.Tests
 
             string curve = "k1wpoff\r\nksid1\r\n100\r\n90\r\n1000\r\n10\r\n200\r\n180\r\n2000\r\n20\r\ne\r\nk1wpon\r\n";
             TextBox eingabe = Ui.Get<TextBox>(form4, "textBox_eingabe");
+            TextBox ausgabe = Ui.Get<TextBox>(form4, "textBox_ausgabe");
             // Without its last line break, as a user may leave the text.
             Ui.Do(form4, () => eingabe.Text = curve.TrimEnd());
             Ui.Click(form4, "button_kurve_in_ausgabe");
             Assert.Equal(new[] { "Kurve 1", "", "\tsida\tsidv\tsidp\tZeit", "", "1\t100\t90\t1000\t10", "2\t200\t180\t2000\t20", "" },
-                Ui.Read(form4, () => Ui.Get<TextBox>(form4, "textBox_ausgabe").Lines));
+                Ui.Read(form4, () => ausgabe.Lines));
             Ui.Click(form4, "button_text_eingabe_loeschen");
-            TextBox ausgabe = Ui.Get<TextBox>(form4, "textBox_ausgabe");
             Ui.Do(form4, () => ausgabe.Text = ausgabe.Text.TrimEnd());
             Ui.Click(form4, "button_kurve_in_eingabe");
             Assert.Equal(curve, Ui.Read(form4, () => eingabe.Text));
