@@ -307,7 +307,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_kw.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(0);
             this.numericEdit_kw.Location = new System.Drawing.Point(85, 49);
             this.numericEdit_kw.Name = "numericEdit_kw";
-            this.numericEdit_kw.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            this.numericEdit_kw.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_kw.Range = new NationalInstruments.UI.Range(1D, 65535D);
             this.numericEdit_kw.Size = new System.Drawing.Size(55, 21);
             this.numericEdit_kw.TabIndex = 89;
@@ -334,7 +334,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_k1f.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(0);
             this.numericEdit_k1f.Location = new System.Drawing.Point(70, 25);
             this.numericEdit_k1f.Name = "numericEdit_k1f";
-            this.numericEdit_k1f.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            this.numericEdit_k1f.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_k1f.Range = new NationalInstruments.UI.Range(1D, 8190D);
             this.numericEdit_k1f.Size = new System.Drawing.Size(50, 21);
             this.numericEdit_k1f.TabIndex = 31;
@@ -350,7 +350,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_k1l.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(0);
             this.numericEdit_k1l.Location = new System.Drawing.Point(70, 50);
             this.numericEdit_k1l.Name = "numericEdit_k1l";
-            this.numericEdit_k1l.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            this.numericEdit_k1l.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_k1l.Range = new NationalInstruments.UI.Range(1D, 8190D);
             this.numericEdit_k1l.Size = new System.Drawing.Size(50, 21);
             this.numericEdit_k1l.TabIndex = 32;
@@ -367,7 +367,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_tid.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(3);
             this.numericEdit_tid.Location = new System.Drawing.Point(105, 25);
             this.numericEdit_tid.Name = "numericEdit_tid";
-            this.numericEdit_tid.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            this.numericEdit_tid.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_tid.Range = new NationalInstruments.UI.Range(0D, double.PositiveInfinity);
             this.numericEdit_tid.Size = new System.Drawing.Size(70, 21);
             this.numericEdit_tid.TabIndex = 78;
@@ -382,7 +382,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_tsidzw.ForeColor = System.Drawing.Color.Black;
             this.numericEdit_tsidzw.Location = new System.Drawing.Point(100, 25);
             this.numericEdit_tsidzw.Name = "numericEdit_tsidzw";
-            this.numericEdit_tsidzw.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            this.numericEdit_tsidzw.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_tsidzw.Range = new NationalInstruments.UI.Range(0D, 1638300D);
             this.numericEdit_tsidzw.Size = new System.Drawing.Size(75, 21);
             this.numericEdit_tsidzw.TabIndex = 71;
@@ -397,7 +397,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_tsidv.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(0);
             this.numericEdit_tsidv.Location = new System.Drawing.Point(100, 100);
             this.numericEdit_tsidv.Name = "numericEdit_tsidv";
-            this.numericEdit_tsidv.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            this.numericEdit_tsidv.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_tsidv.Range = new NationalInstruments.UI.Range(0D, 360D);
             this.numericEdit_tsidv.Size = new System.Drawing.Size(75, 21);
             this.numericEdit_tsidv.TabIndex = 95;
@@ -412,7 +412,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_tsidza.ForeColor = System.Drawing.Color.Black;
             this.numericEdit_tsidza.Location = new System.Drawing.Point(100, 50);
             this.numericEdit_tsidza.Name = "numericEdit_tsidza";
-            this.numericEdit_tsidza.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            this.numericEdit_tsidza.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_tsidza.Range = new NationalInstruments.UI.Range(0.1D, 1638300D);
             this.numericEdit_tsidza.Size = new System.Drawing.Size(75, 21);
             this.numericEdit_tsidza.TabIndex = 78;
@@ -428,7 +428,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_tsidp.ForeColor = System.Drawing.Color.Black;
             this.numericEdit_tsidp.Location = new System.Drawing.Point(100, 75);
             this.numericEdit_tsidp.Name = "numericEdit_tsidp";
-            this.numericEdit_tsidp.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            this.numericEdit_tsidp.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_tsidp.Range = new NationalInstruments.UI.Range(1D, 1638300D);
             this.numericEdit_tsidp.Size = new System.Drawing.Size(75, 21);
             this.numericEdit_tsidp.TabIndex = 89;
@@ -445,7 +445,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_tsida.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(3);
             this.numericEdit_tsida.Location = new System.Drawing.Point(100, 125);
             this.numericEdit_tsida.Name = "numericEdit_tsida";
-            this.numericEdit_tsida.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            this.numericEdit_tsida.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_tsida.Range = new NationalInstruments.UI.Range(0D, double.PositiveInfinity);
             this.numericEdit_tsida.Size = new System.Drawing.Size(75, 21);
             this.numericEdit_tsida.TabIndex = 92;
@@ -475,8 +475,8 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.slide_id.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.slide_id.Location = new System.Drawing.Point(40, 40);
             this.slide_id.Name = "slide_id";
-            this.slide_id.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
-            this.slide_id.ScalePosition = NationalInstruments.UI.NumericScalePosition.RightOrBottom;
+            this.slide_id.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
+            this.slide_id.ScalePosition = NationalInstruments.UI.NumericScalePosition.Bottom;
             this.slide_id.Size = new System.Drawing.Size(580, 40);
             this.slide_id.SlideStyle = NationalInstruments.UI.SlideStyle.SunkenWithGrip;
             this.slide_id.TabIndex = 53;
@@ -492,7 +492,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_id.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(3);
             this.numericEdit_id.Location = new System.Drawing.Point(630, 50);
             this.numericEdit_id.Name = "numericEdit_id";
-            this.numericEdit_id.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            this.numericEdit_id.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_id.Range = new NationalInstruments.UI.Range(0D, double.PositiveInfinity);
             this.numericEdit_id.Size = new System.Drawing.Size(90, 30);
             this.numericEdit_id.TabIndex = 54;
@@ -537,7 +537,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_pi.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.Indicator;
             this.numericEdit_pi.Location = new System.Drawing.Point(10, 25);
             this.numericEdit_pi.Name = "numericEdit_pi";
-            this.numericEdit_pi.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            this.numericEdit_pi.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_pi.Range = new NationalInstruments.UI.Range(0D, double.PositiveInfinity);
             this.numericEdit_pi.Size = new System.Drawing.Size(100, 33);
             this.numericEdit_pi.TabIndex = 62;
@@ -553,7 +553,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_ri.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.Indicator;
             this.numericEdit_ri.Location = new System.Drawing.Point(5, 25);
             this.numericEdit_ri.Name = "numericEdit_ri";
-            this.numericEdit_ri.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            this.numericEdit_ri.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_ri.Range = new NationalInstruments.UI.Range(0D, double.PositiveInfinity);
             this.numericEdit_ri.Size = new System.Drawing.Size(110, 33);
             this.numericEdit_ri.TabIndex = 71;
@@ -577,7 +577,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_mui.ForeColor = System.Drawing.Color.Black;
             this.numericEdit_mui.Location = new System.Drawing.Point(10, 105);
             this.numericEdit_mui.Name = "numericEdit_mui";
-            this.numericEdit_mui.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            this.numericEdit_mui.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_mui.Range = new NationalInstruments.UI.Range(0.1D, 300D);
             this.numericEdit_mui.Size = new System.Drawing.Size(60, 21);
             this.numericEdit_mui.TabIndex = 109;
@@ -629,7 +629,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_ui.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.Indicator;
             this.numericEdit_ui.Location = new System.Drawing.Point(10, 30);
             this.numericEdit_ui.Name = "numericEdit_ui";
-            this.numericEdit_ui.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            this.numericEdit_ui.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_ui.Range = new NationalInstruments.UI.Range(0D, 60D);
             this.numericEdit_ui.Size = new System.Drawing.Size(100, 36);
             this.numericEdit_ui.TabIndex = 53;
@@ -641,7 +641,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_mii.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.numericEdit_mii.Location = new System.Drawing.Point(10, 105);
             this.numericEdit_mii.Name = "numericEdit_mii";
-            this.numericEdit_mii.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            this.numericEdit_mii.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_mii.Range = new NationalInstruments.UI.Range(0.1D, 300D);
             this.numericEdit_mii.Size = new System.Drawing.Size(60, 21);
             this.numericEdit_mii.TabIndex = 78;
@@ -694,7 +694,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_ii.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.Indicator;
             this.numericEdit_ii.Location = new System.Drawing.Point(10, 30);
             this.numericEdit_ii.Name = "numericEdit_ii";
-            this.numericEdit_ii.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            this.numericEdit_ii.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_ii.Range = new NationalInstruments.UI.Range(0D, double.PositiveInfinity);
             this.numericEdit_ii.Size = new System.Drawing.Size(100, 36);
             this.numericEdit_ii.TabIndex = 50;
@@ -1043,7 +1043,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_te2w.ForeColor = System.Drawing.Color.Black;
             this.numericEdit_te2w.Location = new System.Drawing.Point(10, 25);
             this.numericEdit_te2w.Name = "numericEdit_te2w";
-            this.numericEdit_te2w.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            this.numericEdit_te2w.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_te2w.Range = new NationalInstruments.UI.Range(0D, 16383000D);
             this.numericEdit_te2w.Size = new System.Drawing.Size(80, 21);
             this.numericEdit_te2w.TabIndex = 246;
@@ -1113,7 +1113,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_te2lii.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(3);
             this.numericEdit_te2lii.Location = new System.Drawing.Point(130, 30);
             this.numericEdit_te2lii.Name = "numericEdit_te2lii";
-            this.numericEdit_te2lii.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            this.numericEdit_te2lii.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_te2lii.Range = new NationalInstruments.UI.Range(0D, double.PositiveInfinity);
             this.numericEdit_te2lii.Size = new System.Drawing.Size(70, 21);
             this.numericEdit_te2lii.TabIndex = 115;
@@ -1129,7 +1129,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_te2lui.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(3);
             this.numericEdit_te2lui.Location = new System.Drawing.Point(130, 5);
             this.numericEdit_te2lui.Name = "numericEdit_te2lui";
-            this.numericEdit_te2lui.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            this.numericEdit_te2lui.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_te2lui.Range = new NationalInstruments.UI.Range(0D, 60D);
             this.numericEdit_te2lui.Size = new System.Drawing.Size(70, 21);
             this.numericEdit_te2lui.TabIndex = 116;
@@ -1226,7 +1226,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_te1w.ForeColor = System.Drawing.Color.Black;
             this.numericEdit_te1w.Location = new System.Drawing.Point(10, 25);
             this.numericEdit_te1w.Name = "numericEdit_te1w";
-            this.numericEdit_te1w.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            this.numericEdit_te1w.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_te1w.Range = new NationalInstruments.UI.Range(0D, 16383000D);
             this.numericEdit_te1w.Size = new System.Drawing.Size(80, 21);
             this.numericEdit_te1w.TabIndex = 246;
@@ -1296,7 +1296,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_te1lii.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(3);
             this.numericEdit_te1lii.Location = new System.Drawing.Point(130, 30);
             this.numericEdit_te1lii.Name = "numericEdit_te1lii";
-            this.numericEdit_te1lii.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            this.numericEdit_te1lii.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_te1lii.Range = new NationalInstruments.UI.Range(0D, double.PositiveInfinity);
             this.numericEdit_te1lii.Size = new System.Drawing.Size(70, 21);
             this.numericEdit_te1lii.TabIndex = 87;
@@ -1312,7 +1312,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_te1lui.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(3);
             this.numericEdit_te1lui.Location = new System.Drawing.Point(130, 5);
             this.numericEdit_te1lui.Name = "numericEdit_te1lui";
-            this.numericEdit_te1lui.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            this.numericEdit_te1lui.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_te1lui.Range = new NationalInstruments.UI.Range(0D, 60D);
             this.numericEdit_te1lui.Size = new System.Drawing.Size(70, 21);
             this.numericEdit_te1lui.TabIndex = 93;
@@ -1410,7 +1410,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_te0lii.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(3);
             this.numericEdit_te0lii.Location = new System.Drawing.Point(130, 30);
             this.numericEdit_te0lii.Name = "numericEdit_te0lii";
-            this.numericEdit_te0lii.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            this.numericEdit_te0lii.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_te0lii.Range = new NationalInstruments.UI.Range(0D, double.PositiveInfinity);
             this.numericEdit_te0lii.Size = new System.Drawing.Size(70, 21);
             this.numericEdit_te0lii.TabIndex = 115;
@@ -1426,7 +1426,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_te0lui.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(3);
             this.numericEdit_te0lui.Location = new System.Drawing.Point(130, 5);
             this.numericEdit_te0lui.Name = "numericEdit_te0lui";
-            this.numericEdit_te0lui.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            this.numericEdit_te0lui.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_te0lui.Range = new NationalInstruments.UI.Range(0D, 60D);
             this.numericEdit_te0lui.Size = new System.Drawing.Size(70, 21);
             this.numericEdit_te0lui.TabIndex = 116;
@@ -1538,7 +1538,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_te0w.ForeColor = System.Drawing.Color.Black;
             this.numericEdit_te0w.Location = new System.Drawing.Point(10, 25);
             this.numericEdit_te0w.Name = "numericEdit_te0w";
-            this.numericEdit_te0w.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            this.numericEdit_te0w.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_te0w.Range = new NationalInstruments.UI.Range(0D, 16383000D);
             this.numericEdit_te0w.Size = new System.Drawing.Size(80, 21);
             this.numericEdit_te0w.TabIndex = 246;

@@ -14,7 +14,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_ui.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.Indicator;
             this.numericEdit_ui.Location = new System.Drawing.Point(10, 30);
             this.numericEdit_ui.Name = "numericEdit_ui";
-            this.numericEdit_ui.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.numericEdit_ui.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_ui.Range = new NationalInstruments.UI.Range(0D, 60D);
             this.numericEdit_ui.Size = new System.Drawing.Size(100, 36);
             this.numericEdit_ui.TabIndex = 53;
@@ -52,7 +52,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_mii.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.numericEdit_mii.Location = new System.Drawing.Point(10, 105);
             this.numericEdit_mii.Name = "numericEdit_mii";
-            this.numericEdit_mii.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.numericEdit_mii.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_mii.Range = new NationalInstruments.UI.Range(0.1D, 300D);
             this.numericEdit_mii.Size = new System.Drawing.Size(60, 21);
             this.numericEdit_mii.TabIndex = 78;
@@ -83,7 +83,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_ii.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.Indicator;
             this.numericEdit_ii.Location = new System.Drawing.Point(10, 30);
             this.numericEdit_ii.Name = "numericEdit_ii";
-            this.numericEdit_ii.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.numericEdit_ii.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_ii.Range = new NationalInstruments.UI.Range(0D, double.PositiveInfinity);
             this.numericEdit_ii.Size = new System.Drawing.Size(100, 36);
             this.numericEdit_ii.TabIndex = 50;
@@ -155,7 +155,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_ri.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.Indicator;
             this.numericEdit_ri.Location = new System.Drawing.Point(5, 25);
             this.numericEdit_ri.Name = "numericEdit_ri";
-            this.numericEdit_ri.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.numericEdit_ri.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_ri.Range = new NationalInstruments.UI.Range(0D, double.PositiveInfinity);
             this.numericEdit_ri.Size = new System.Drawing.Size(110, 33);
             this.numericEdit_ri.TabIndex = 71;
@@ -184,7 +184,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_mumess.ForeColor = System.Drawing.Color.Black;
             this.numericEdit_mumess.Location = new System.Drawing.Point(10, 105);
             this.numericEdit_mumess.Name = "numericEdit_mumess";
-            this.numericEdit_mumess.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.numericEdit_mumess.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_mumess.Range = new NationalInstruments.UI.Range(0.1D, 300D);
             this.numericEdit_mumess.Size = new System.Drawing.Size(60, 21);
             this.numericEdit_mumess.TabIndex = 277;
@@ -225,7 +225,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_umess.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.Indicator;
             this.numericEdit_umess.Location = new System.Drawing.Point(10, 31);
             this.numericEdit_umess.Name = "numericEdit_umess";
-            this.numericEdit_umess.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.numericEdit_umess.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_umess.Range = new NationalInstruments.UI.Range(0D, 60D);
             this.numericEdit_umess.Size = new System.Drawing.Size(100, 36);
             this.numericEdit_umess.TabIndex = 56;

@@ -9,7 +9,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.slide_r.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.slide_r.Location = new System.Drawing.Point(40, 40);
             this.slide_r.Name = "slide_r";
-            ((NationalInstruments.UI.WindowsForms.NumericPointer)(this.slide_r)).OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            ((NationalInstruments.UI.WindowsForms.NumericPointer)(this.slide_r)).OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             ((NationalInstruments.UI.WindowsForms.LinearNumericPointer)this.slide_r).ScalePosition = NationalInstruments.UI.NumericScalePosition.Bottom;
             this.slide_r.Size = new System.Drawing.Size(580, 40);
             this.slide_r.SlideStyle = NationalInstruments.UI.SlideStyle.SunkenWithGrip;
@@ -31,7 +31,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_r.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(4);
             this.numericEdit_r.Location = new System.Drawing.Point(630, 50);
             this.numericEdit_r.Name = "numericEdit_r";
-            this.numericEdit_r.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.numericEdit_r.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_r.Range = new NationalInstruments.UI.Range(0D, 10D);
             this.numericEdit_r.Size = new System.Drawing.Size(90, 30);
             this.numericEdit_r.TabIndex = 51;
@@ -62,7 +62,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_umin.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(3);
             this.numericEdit_umin.Location = new System.Drawing.Point(630, 40);
             this.numericEdit_umin.Name = "numericEdit_umin";
-            this.numericEdit_umin.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.numericEdit_umin.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_umin.Range = new NationalInstruments.UI.Range(0D, 60D);
             this.numericEdit_umin.Size = new System.Drawing.Size(90, 30);
             this.numericEdit_umin.TabIndex = 48;
@@ -76,7 +76,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.slide_umin.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.slide_umin.Location = new System.Drawing.Point(40, 30);
             this.slide_umin.Name = "slide_umin";
-            ((NationalInstruments.UI.WindowsForms.NumericPointer)(this.slide_umin)).OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            ((NationalInstruments.UI.WindowsForms.NumericPointer)(this.slide_umin)).OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             ((NationalInstruments.UI.WindowsForms.NumericPointer)(this.slide_umin)).Range = new NationalInstruments.UI.Range(0.001D, 60D);
             ((NationalInstruments.UI.WindowsForms.LinearNumericPointer)this.slide_umin).ScalePosition = NationalInstruments.UI.NumericScalePosition.Bottom;
             this.slide_umin.Size = new System.Drawing.Size(580, 40);
@@ -126,7 +126,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_is.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(3);
             this.numericEdit_is.Location = new System.Drawing.Point(630, 40);
             this.numericEdit_is.Name = "numericEdit_is";
-            this.numericEdit_is.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.numericEdit_is.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_is.Range = new NationalInstruments.UI.Range(0D, double.PositiveInfinity);
             this.numericEdit_is.Size = new System.Drawing.Size(90, 30);
             this.numericEdit_is.TabIndex = 57;
@@ -140,7 +140,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.slide_is.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.slide_is.Location = new System.Drawing.Point(40, 30);
             this.slide_is.Name = "slide_is";
-            ((NationalInstruments.UI.WindowsForms.NumericPointer)(this.slide_is)).OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            ((NationalInstruments.UI.WindowsForms.NumericPointer)(this.slide_is)).OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             ((NationalInstruments.UI.WindowsForms.LinearNumericPointer)this.slide_is).ScalePosition = NationalInstruments.UI.NumericScalePosition.Bottom;
             this.slide_is.Size = new System.Drawing.Size(580, 40);
             this.slide_is.SlideStyle = NationalInstruments.UI.SlideStyle.SunkenWithGrip;
@@ -207,7 +207,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_id_ic.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(0);
             this.numericEdit_id_ic.Location = new System.Drawing.Point(110, 2);
             this.numericEdit_id_ic.Name = "numericEdit_id_ic";
-            this.numericEdit_id_ic.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.numericEdit_id_ic.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_id_ic.Range = new NationalInstruments.UI.Range(1D, 7D);
             this.numericEdit_id_ic.Size = new System.Drawing.Size(45, 21);
             this.numericEdit_id_ic.TabIndex = 72;
@@ -235,7 +235,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_fid.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(0);
             this.numericEdit_fid.Location = new System.Drawing.Point(60, 2);
             this.numericEdit_fid.Name = "numericEdit_fid";
-            this.numericEdit_fid.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.numericEdit_fid.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_fid.Range = new NationalInstruments.UI.Range(0D, 7D);
             this.numericEdit_fid.Size = new System.Drawing.Size(45, 21);
             this.numericEdit_fid.TabIndex = 72;
@@ -257,7 +257,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.slide_id.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.slide_id.Location = new System.Drawing.Point(40, 40);
             this.slide_id.Name = "slide_id";
-            ((NationalInstruments.UI.WindowsForms.NumericPointer)(this.slide_id)).OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            ((NationalInstruments.UI.WindowsForms.NumericPointer)(this.slide_id)).OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             ((NationalInstruments.UI.WindowsForms.LinearNumericPointer)this.slide_id).ScalePosition = NationalInstruments.UI.NumericScalePosition.Bottom;
             this.slide_id.Size = new System.Drawing.Size(580, 40);
             this.slide_id.SlideStyle = NationalInstruments.UI.SlideStyle.SunkenWithGrip;
@@ -271,7 +271,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_id.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(3);
             this.numericEdit_id.Location = new System.Drawing.Point(630, 50);
             this.numericEdit_id.Name = "numericEdit_id";
-            this.numericEdit_id.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.numericEdit_id.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_id.Range = new NationalInstruments.UI.Range(0D, double.PositiveInfinity);
             this.numericEdit_id.Size = new System.Drawing.Size(90, 30);
             this.numericEdit_id.TabIndex = 54;
@@ -319,7 +319,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_umax_dc.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(0);
             this.numericEdit_umax_dc.Location = new System.Drawing.Point(135, 2);
             this.numericEdit_umax_dc.Name = "numericEdit_umax_dc";
-            this.numericEdit_umax_dc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.numericEdit_umax_dc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_umax_dc.Range = new NationalInstruments.UI.Range(1D, 3D);
             this.numericEdit_umax_dc.Size = new System.Drawing.Size(45, 21);
             this.numericEdit_umax_dc.TabIndex = 72;
@@ -347,7 +347,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_umax_ic.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(0);
             this.numericEdit_umax_ic.Location = new System.Drawing.Point(135, 2);
             this.numericEdit_umax_ic.Name = "numericEdit_umax_ic";
-            this.numericEdit_umax_ic.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.numericEdit_umax_ic.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_umax_ic.Range = new NationalInstruments.UI.Range(1D, 7D);
             this.numericEdit_umax_ic.Size = new System.Drawing.Size(45, 21);
             this.numericEdit_umax_ic.TabIndex = 72;
@@ -370,7 +370,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.slide_umax.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.slide_umax.Location = new System.Drawing.Point(40, 40);
             this.slide_umax.Name = "slide_umax";
-            ((NationalInstruments.UI.WindowsForms.NumericPointer)(this.slide_umax)).OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            ((NationalInstruments.UI.WindowsForms.NumericPointer)(this.slide_umax)).OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             ((NationalInstruments.UI.WindowsForms.NumericPointer)(this.slide_umax)).Range = new NationalInstruments.UI.Range(0D, 60D);
             ((NationalInstruments.UI.WindowsForms.LinearNumericPointer)this.slide_umax).ScalePosition = NationalInstruments.UI.NumericScalePosition.Bottom;
             this.slide_umax.Size = new System.Drawing.Size(580, 40);
@@ -385,7 +385,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_umax.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(3);
             this.numericEdit_umax.Location = new System.Drawing.Point(630, 50);
             this.numericEdit_umax.Name = "numericEdit_umax";
-            this.numericEdit_umax.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.numericEdit_umax.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_umax.Range = new NationalInstruments.UI.Range(0D, 60D);
             this.numericEdit_umax.Size = new System.Drawing.Size(90, 30);
             this.numericEdit_umax.TabIndex = 225;
@@ -573,7 +573,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_erc.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(0);
             this.numericEdit_erc.Location = new System.Drawing.Point(155, 25);
             this.numericEdit_erc.Name = "numericEdit_erc";
-            this.numericEdit_erc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.numericEdit_erc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_erc.Range = new NationalInstruments.UI.Range(1D, 7D);
             this.numericEdit_erc.Size = new System.Drawing.Size(45, 21);
             this.numericEdit_erc.TabIndex = 72;
@@ -593,7 +593,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_edc.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(0);
             this.numericEdit_edc.Location = new System.Drawing.Point(10, 25);
             this.numericEdit_edc.Name = "numericEdit_edc";
-            this.numericEdit_edc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.numericEdit_edc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_edc.Range = new NationalInstruments.UI.Range(1D, 3D);
             this.numericEdit_edc.Size = new System.Drawing.Size(45, 21);
             this.numericEdit_edc.TabIndex = 72;
@@ -710,10 +710,10 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_pi.CoercionMode = NationalInstruments.UI.NumericCoercionMode.ToInterval;
             this.numericEdit_pi.Font = new System.Drawing.Font("Tahoma", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.numericEdit_pi.ForeColor = System.Drawing.Color.DarkGoldenrod;
-            this.numericEdit_pi.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.NoEdit;
+            this.numericEdit_pi.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.Indicator;
             this.numericEdit_pi.Location = new System.Drawing.Point(10, 25);
             this.numericEdit_pi.Name = "numericEdit_pi";
-            this.numericEdit_pi.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.numericEdit_pi.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_pi.Range = new NationalInstruments.UI.Range(0D, double.PositiveInfinity);
             this.numericEdit_pi.Size = new System.Drawing.Size(100, 33);
             this.numericEdit_pi.TabIndex = 62;
@@ -743,7 +743,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_mui.ForeColor = System.Drawing.Color.Black;
             this.numericEdit_mui.Location = new System.Drawing.Point(10, 105);
             this.numericEdit_mui.Name = "numericEdit_mui";
-            this.numericEdit_mui.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.numericEdit_mui.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_mui.Range = new NationalInstruments.UI.Range(0.1D, 300D);
             this.numericEdit_mui.Size = new System.Drawing.Size(60, 21);
             this.numericEdit_mui.TabIndex = 109;

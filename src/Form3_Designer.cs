@@ -514,7 +514,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_te2w.ForeColor = System.Drawing.Color.Black;
             this.numericEdit_te2w.Location = new System.Drawing.Point(10, 25);
             this.numericEdit_te2w.Name = "numericEdit_te2w";
-            this.numericEdit_te2w.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToClosestBoundary;
+            this.numericEdit_te2w.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_te2w.Range = new NationalInstruments.UI.Range(0D, 16383000D);
             this.numericEdit_te2w.Size = new System.Drawing.Size(80, 21);
             this.numericEdit_te2w.TabIndex = 246;
@@ -628,7 +628,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_te2lii.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(3);
             this.numericEdit_te2lii.Location = new System.Drawing.Point(130, 30);
             this.numericEdit_te2lii.Name = "numericEdit_te2lii";
-            this.numericEdit_te2lii.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToClosestBoundary;
+            this.numericEdit_te2lii.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_te2lii.Range = new NationalInstruments.UI.Range(0D, double.PositiveInfinity);
             this.numericEdit_te2lii.Size = new System.Drawing.Size(70, 21);
             this.numericEdit_te2lii.TabIndex = 115;
@@ -655,7 +655,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_te2lui.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(3);
             this.numericEdit_te2lui.Location = new System.Drawing.Point(130, 5);
             this.numericEdit_te2lui.Name = "numericEdit_te2lui";
-            this.numericEdit_te2lui.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToClosestBoundary;
+            this.numericEdit_te2lui.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_te2lui.Range = new NationalInstruments.UI.Range(0D, 60D);
             this.numericEdit_te2lui.Size = new System.Drawing.Size(70, 21);
             this.numericEdit_te2lui.TabIndex = 116;
@@ -779,7 +779,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_te1w.ForeColor = System.Drawing.Color.Black;
             this.numericEdit_te1w.Location = new System.Drawing.Point(10, 25);
             this.numericEdit_te1w.Name = "numericEdit_te1w";
-            this.numericEdit_te1w.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToClosestBoundary;
+            this.numericEdit_te1w.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_te1w.Range = new NationalInstruments.UI.Range(0D, 16383000D);
             this.numericEdit_te1w.Size = new System.Drawing.Size(80, 21);
             this.numericEdit_te1w.TabIndex = 246;
@@ -893,7 +893,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_te1lii.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(3);
             this.numericEdit_te1lii.Location = new System.Drawing.Point(130, 30);
             this.numericEdit_te1lii.Name = "numericEdit_te1lii";
-            this.numericEdit_te1lii.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToClosestBoundary;
+            this.numericEdit_te1lii.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_te1lii.Range = new NationalInstruments.UI.Range(0D, double.PositiveInfinity);
             this.numericEdit_te1lii.Size = new System.Drawing.Size(70, 21);
             this.numericEdit_te1lii.TabIndex = 87;
@@ -920,7 +920,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             this.numericEdit_te1lui.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(3);
             this.numericEdit_te1lui.Location = new System.Drawing.Point(130, 5);
             this.numericEdit_te1lui.Name = "numericEdit_te1lui";
-            this.numericEdit_te1lui.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToClosestBoundary;
+            this.numericEdit_te1lui.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit_te1lui.Range = new NationalInstruments.UI.Range(0D, 60D);
             this.numericEdit_te1lui.Size = new System.Drawing.Size(70, 21);
             this.numericEdit_te1lui.TabIndex = 93;

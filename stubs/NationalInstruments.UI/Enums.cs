@@ -12,13 +12,10 @@ namespace NationalInstruments.UI
         ToInterval
     }
 
-    /// <summary>What happens to a value outside the range. Every mode clamps it into the range.</summary>
+    /// <summary>What happens to a value outside the range: it is clamped into the range.</summary>
     public enum NumericOutOfRangeMode
     {
-        Coerce,
-        CoerceToRange,
-        CoerceValue,
-        CoerceToClosestBoundary
+        CoerceToRange
     }
 
     /// <summary>Whether the user can type into a NumericEdit.</summary>
@@ -27,9 +24,7 @@ namespace NationalInstruments.UI
         /// <summary>The user types a value and commits it with Enter or by leaving the field.</summary>
         Default,
         /// <summary>Read-only display.</summary>
-        Indicator,
-        /// <summary>Read-only display.</summary>
-        NoEdit
+        Indicator
     }
 
     public enum LedStyle
@@ -45,8 +40,7 @@ namespace NationalInstruments.UI
 
     public enum NumericScalePosition
     {
-        Bottom,
-        RightOrBottom
+        Bottom
     }
 
     public enum FormatStringMode

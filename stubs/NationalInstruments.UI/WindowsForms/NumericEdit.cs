@@ -78,7 +78,7 @@ namespace NationalInstruments.UI.WindowsForms
             }
         }
 
-        /// <summary>Indicator and NoEdit make the field read-only.</summary>
+        /// <summary>Indicator makes the field read-only.</summary>
         public NumericEditInteractionModes InteractionMode
         {
             get { return interactionMode; }
