@@ -64,30 +64,30 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             {
                 this.Text = "Control software electronic loads - Nordlicht Messtechnik";
                 button_beenden.Text = "Close";
-                label2.Text = String.Concat("Input format:");
-                label1.Text = String.Concat("Output format:");
-                groupBox_kurve_geraet.Text = String.Concat("Read in / read out");
-                button_k1_einlesen.Text = String.Concat("Curve input format write");
-                button_k1_auslesen.Text = String.Concat("Curve output format read");
-                button_mess_auslesen.Text = String.Concat("Measuring memory read");
-                groupBox_kurve_pc.Text = String.Concat("Open / save PC");
-                button_kurve_eingabe_oeffnen.Text = String.Concat("Curve input format open");
-                button_kurve_ausgabe_oeffnen.Text = String.Concat("Curve output format open");
-                button_kurve_eingabe_speichern.Text = String.Concat("Curve input format save");
-                button_kurve_ausgabe_speichern.Text = String.Concat("Curve output format save");
-                groupBox_kurve_umwandeln.Text = String.Concat("Curve convert");
-                button_kurve_in_eingabe.Text = String.Concat("Convert curve to input format");
-                button_kurve_in_ausgabe.Text = String.Concat("Convert curve to output format");
-                groupBox_textbox_loeschen.Text = String.Concat("Erase text");
-                button_text_eingabe_loeschen.Text = String.Concat("Erase textbox input format");
-                button_text_ausgabe_loeschen.Text = String.Concat("Erase textbox output format");
-                groupBox_kurvenkopf.Text = String.Concat("Curve template");
-                button_kurvenkopf_eingabe.Text = String.Concat("Write curve template for input format");
-                button_kurvenkopf_ausgabe.Text = String.Concat("Write curve template for output format");
-                checkBox_id.Text = String.Concat("id (current)");
-                checkBox_r.Text = String.Concat("r (resistance)");
-                checkBox_do.Text = String.Concat("do (digital outputs)");
-                checkBox_sid.Text = String.Concat("sid (sinus function id)");
+                label2.Text = "Input format:";
+                label1.Text = "Output format:";
+                groupBox_kurve_geraet.Text = "Read in / read out";
+                button_k1_einlesen.Text = "Curve input format write";
+                button_k1_auslesen.Text = "Curve output format read";
+                button_mess_auslesen.Text = "Measuring memory read";
+                groupBox_kurve_pc.Text = "Open / save PC";
+                button_kurve_eingabe_oeffnen.Text = "Curve input format open";
+                button_kurve_ausgabe_oeffnen.Text = "Curve output format open";
+                button_kurve_eingabe_speichern.Text = "Curve input format save";
+                button_kurve_ausgabe_speichern.Text = "Curve output format save";
+                groupBox_kurve_umwandeln.Text = "Curve convert";
+                button_kurve_in_eingabe.Text = "Convert curve to input format";
+                button_kurve_in_ausgabe.Text = "Convert curve to output format";
+                groupBox_textbox_loeschen.Text = "Erase text";
+                button_text_eingabe_loeschen.Text = "Erase textbox input format";
+                button_text_ausgabe_loeschen.Text = "Erase textbox output format";
+                groupBox_kurvenkopf.Text = "Curve template";
+                button_kurvenkopf_eingabe.Text = "Write curve template for input format";
+                button_kurvenkopf_ausgabe.Text = "Write curve template for output format";
+                checkBox_id.Text = "id (current)";
+                checkBox_r.Text = "r (resistance)";
+                checkBox_do.Text = "do (digital outputs)";
+                checkBox_sid.Text = "sid (sinus function id)";
             }
 
             if (GlobalRef.mess_umess_vorhanden == true)
@@ -97,13 +97,13 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
                 //Kurve Ausgabeformat / Messpeicher öffnen
                 if (GlobalRef.english == false)
                 {
-                    button_kurve_ausgabe_oeffnen.Text = String.Concat("Kurve Ausgabeformat / Messpeicher öffnen");
-                    button_kurve_ausgabe_speichern.Text = String.Concat("Kurve Ausgabeformat / Messpeicher speichern");
+                    button_kurve_ausgabe_oeffnen.Text = "Kurve Ausgabeformat / Messpeicher öffnen";
+                    button_kurve_ausgabe_speichern.Text = "Kurve Ausgabeformat / Messpeicher speichern";
                 }
                 else
                 {
-                    button_kurve_ausgabe_oeffnen.Text = String.Concat("Curve output format / Measuring memory open");
-                    button_kurve_ausgabe_speichern.Text = String.Concat("Curve output format / Measuring memory  save");
+                    button_kurve_ausgabe_oeffnen.Text = "Curve output format / Measuring memory open";
+                    button_kurve_ausgabe_speichern.Text = "Curve output format / Measuring memory  save";
                 }
             }
 
@@ -408,7 +408,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             }
             else
             {
-                textBox_eingabe.Text = String.Concat("k1wpoff\r\nk");
+                textBox_eingabe.Text = "k1wpoff\r\nk";
                 if (checkBox_id.Checked == true)
                     textBox_eingabe.Text += "id";
                 if (checkBox_r.Checked == true)
