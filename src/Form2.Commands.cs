@@ -50,13 +50,13 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
                     serialPort1.Write(s_senden.Substring(0, zeichen + 1));
 
                     // Removing only the command just written keeps the queue first-in, first-out.
-                    // Commands added by handlers later in this tick are appended behind it.
+                    // Commands added later by the handlers are appended behind it.
                     s_senden = s_senden.Remove(0, zeichen + 1);
                 }
                 else
                 {
                     // The poll cycle runs from 1 to 60 ticks and then starts again. Steps 6, 7, 41
-                    // to 49 and 51 to 59 send nothing, so those ticks stay idle on the link.
+                    // to 49 and 51 to 60 send nothing, so those ticks stay idle on the link.
                     zaehler_timer1++;
 
 
@@ -607,7 +607,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
 
             n = 0;
 
-            // The source edge or level is sent as 1 to 4, and 0 if none is selected.
+            // The slope (edge or level) is sent as 1 to 4, and 0 if none is selected.
             if (radioButton_te1s_edge_pos.Checked == true) n = n + 1;
             if (radioButton_te1s_edge_neg.Checked == true) n = n + 2;
             if (radioButton_te1s_level_over.Checked == true) n = n + 3;

@@ -363,7 +363,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             // The timer counter starts from zero before timer1 can run.
             zaehler_timer1 = 0;
 
-            // These two flags are always true. All other flags start false and are set below only
+            // These two flags always start true. All other flags start false and are set below only
             // when the matching feature is present.
             id_abfragen = true;
             mii_abfragen = true;
@@ -503,8 +503,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
                 label_aktion3_trig1.Visible = true;
                 label_aktion3_trig2.Visible = true;
 
-                // The level and time flags for triggers 0, 1 and 2 are set together. They are only
-                // ever set as a group of nine.
+                // The level and time flags for triggers 0, 1 and 2 are set together.
                 te0lui_abfragen = true;
                 te0lii_abfragen = true;
                 te0w_abfragen = true;

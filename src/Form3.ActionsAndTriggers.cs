@@ -205,8 +205,8 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
 
         private void button_tr_unendlich_Click(object sender, EventArgs e)
         {
-            // ">" instead of a number is sent for an unlimited time; it does not pass through the
-            // numeric field and does not set the query flag.
+            // ">" instead of a number is sent for an unlimited resistance, as for r; it does not pass
+            // through the numeric field and does not set the query flag.
             s_senden = s_senden + "tr >\r";
         }
 

@@ -73,16 +73,15 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
                     else if (empfang[i].StartsWith("tr=>\n")) // zwangsweise eingestellte Pruefzeit
                     {
                         numericEdit_tr.ValueChanged -= new System.EventHandler(this.numericEdit_tr_ValueChanged);
-                        // The test time is also set to max_r, the top of the resistance range,
-                        // because numericEdit_tr shares that range with numericEdit_r.
+                        // The resistance at action start is also set to max_r, the top of the
+                        // resistance range, which numericEdit_tr shares with numericEdit_r.
                         numericEdit_tr.Value = max_r;
                         button_tr_unendlich.BackColor = Color.DarkSeaGreen;
                         numericEdit_tr.ValueChanged += new System.EventHandler(this.numericEdit_tr_ValueChanged);
                     }
                     else // sinnvolle Befehle auswerten
                     {
-                        // The value starts two characters after '=', because the parser expects a
-                        // space after '='. If there is no '=', IndexOf returns -1 and j becomes 1,
+                        // j is two past the '='. If there is no '=', IndexOf returns -1 and j becomes 1,
                         // so the check below still passes.
                         j = empfang[i].IndexOf("=", 0) + 2; // Index vom Gleichzeichen finden
                         if (j >= 0) // Leerzeichen nach "=" für Parser notwendig
@@ -349,8 +348,8 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
                             else if (empfang[i].StartsWith("m1=")) // digitale Mess-LEDs
                             {
                                 // Mask values: 1 is umax, 4 is id, 8 is is, 32 is r, 64 is ps, 512
-                                // is t, 1024 is ShutD and 2048 is sense. Bits 2, 16 and 128 are
-                                // not used here.
+                                // is t, 1024 is ShutD and 2048 is sense. Mask values 2, 16, 128
+                                // and 256 are not used here.
                                 if ((zahl_verwertet & 1) != 0) led_umax.Value = true;
                                 else led_umax.Value = false;
                                 if ((zahl_verwertet & 4) != 0) led_id.Value = true;
@@ -431,8 +430,8 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
                             else if (empfang[i].StartsWith("tid=")) // Verzögerungszeit I_d von t=1
                             {
                                 numericEdit_tid.ValueChanged -= new System.EventHandler(this.numericEdit_tid_ValueChanged);
-                                // This delay time is scaled with the current divisor teiler_i, not
-                                // with 1000.
+                                // tid is a current, so it is scaled with the current divisor
+                                // teiler_i, not with 1000.
                                 numericEdit_tid.Value = (zahl / GlobalRef.teiler_i);
                                 numericEdit_tid.ValueChanged += new System.EventHandler(this.numericEdit_tid_ValueChanged);
                             }
@@ -471,7 +470,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
                             else if (empfang[i].StartsWith("tsida=")) // Einschwingzeit I_d aktiv
                             {
                                 numericEdit_tsida.ValueChanged -= new System.EventHandler(this.numericEdit_tsida_ValueChanged);
-                                // Unlike the other settling times, tsida is divided by teiler_i.
+                                // tsida is the sine's amplitude, a current, so it is divided by teiler_i.
                                 numericEdit_tsida.Value = (zahl / GlobalRef.teiler_i);
                                 numericEdit_tsida.ValueChanged += new System.EventHandler(this.numericEdit_tsida_ValueChanged);
                             }

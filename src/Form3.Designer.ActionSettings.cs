@@ -10,9 +10,6 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
     public partial class Form3 : System.Windows.Forms.Form
     {
         #region InitializeComponent
-        /// <summary>
-        /// Range radio buttons have AutoCheck off, so a click alone never checks them.
-        /// </summary>
         private void InitializeComponentPart3()
         {
             //

@@ -8,9 +8,6 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
 {
     public partial class Form3 : Form
     {
-        /// <summary>
-        /// Numeric entries clamp to their range, e.g. delay 0–16383000 ms.
-        /// </summary>
         private void InitializeComponentPart2()
         {
             this.radioButton_te1s_level_under.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);

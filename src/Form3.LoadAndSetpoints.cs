@@ -378,7 +378,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
                     return;
                 }
 
-                // Exactly one command goes out per tick. Queued setpoints always come before
+                // At most one command goes out per tick. Queued setpoints always come before
                 // polling, so the poll cycle pauses until the queue is empty.
                 if (s_senden != "")
                 {
@@ -470,7 +470,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
             catch (Exception ex)
             {
                 // Disables the timer so a failing port does not open a new message box on every
-                // tick. Communication stays stopped until the form is reopened.
+                // tick. Communication stays stopped until port_oeffnen runs again.
                 timer1.Enabled = false;
                 if (!GlobalRef.english) MessageBox.Show(ex.Message + "\rBitte Beenden und Kommunikation neu aufbauen.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 else MessageBox.Show(ex.Message + "\rPlease close software and start new communication.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -600,7 +600,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
         {
             slide_r.Value = numericEdit_r.Value;
 
-            // teiler_r is set in Form3_Load and applies to every resistance setpoint.
+            // teiler_r follows the selected resistance range: set in Form3_Load, changed by every "ra=" reply.
             s_senden = s_senden + "r " + (numericEdit_r.Value * teiler_r).ToString() + "\r";
             r_abfragen = true;
         }

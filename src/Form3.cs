@@ -23,7 +23,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
 		private int fehler_kommunikation;
 
 		/// <summary>
-		/// Every *_abfragen flag starts false. The part after the prefix matches a numericEdit_
+		/// Every *_abfragen flag starts false. The part before "_abfragen" matches a numericEdit_
 		/// field of this form, e.g. umin_abfragen and numericEdit_umin, or r_abfragen and
 		/// numericEdit_r.
 		/// </summary>
@@ -83,9 +83,8 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
 		private bool te2lii_abfragen;
 		private bool te2w_abfragen;
 		/// <summary>
-		/// Both stay 0.0 until assigned. Double division never throws: 1.0 / 0.0 gives
-		/// PositiveInfinity and 0.0 / 0.0 gives NaN. Either value would pass silently into any sine
-		/// parameter computed from these fields before they are set.
+		/// Upper limit and divisor of the selected resistance range, used for r and tr. Form3_Load
+		/// sets the start values and every "ra=" reply changes them.
 		/// </summary>
 		private double max_r;		// wird fuer Sinusparameter benoetigt
 		private double teiler_r;  // wird fuer Sinusparameter benoetigt
