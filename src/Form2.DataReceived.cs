@@ -23,7 +23,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
                 return;
             }
 
-            int i, j, len, val;
+            int i, j, pos, val;
             double dval;
             string[] sarr = new string[100000]; //maximale Anzahl Daten, somit auch Anzahl Befehle insgesamt
             char[] carr = new char[1000]; //aktuell maximal benötigte Anzahl Zeichen im Realanteil der Anzeige "Test Messwert xy= 0.0000"
@@ -56,15 +56,15 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
                     else
                     {
                         //Suche nach Gleichheitszeichen. Zeichen dahinter sind Ziffern, "u", "m" oder "s"
-                        len = sarr[i].IndexOf("=", 0) + 2;
-                        // len is two past the '=', so the Substring below starts right after the
+                        pos = sarr[i].IndexOf("=", 0) + 2;
+                        // pos is two past the '=', so the Substring below starts right after the
                         // '=' and drops the final "\n". For example, "ui=12500\n" has '=' at index
-                        // 2, so len is 4. Substring(3, 9 - 4) gives "12500". A space after the '='
+                        // 2, so pos is 4. Substring(3, 9 - 4) gives "12500". A space after the '='
                         // is trimmed, so "ui= 12500\n" gives the same.
-                        if (len >= 0)
+                        if (pos >= 0)
                         {
                             //erstelle char- und dann double-Zeichenkette vom Messwert ab HIER und Messwert n
-                            carr = sarr[i].Substring(len - 1, sarr[i].Length - len).TrimStart().ToCharArray();
+                            carr = sarr[i].Substring(pos - 1, sarr[i].Length - pos).TrimStart().ToCharArray();
                             // The value is rebuilt from zero for every line, so no value carries
                             // over between lines.
                             dval = 0.0;
@@ -139,8 +139,7 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
                             {
                                 numericEdit_id.ValueChanged -= numericEdit_id_ValueChanged;
                                 numericEdit_id.Value = (dval / GlobalRef.teiler_i);
-                                // The slider gets the same scaled value as the number field. Its
-                                // own change handler is not detached here.
+                                // The slider gets the same scaled value as the number field.
                                 slide_id.Value = (dval / GlobalRef.teiler_i);
                                 numericEdit_id.ValueChanged += numericEdit_id_ValueChanged;
                             }
