@@ -6,8 +6,8 @@
 // DataReceived through Mono's internal SerialPort.OnDataReceived, on this thread, as .NET
 // Framework raises it on a worker thread. A handler that sets controls hands its work to its form's
 // thread; this thread then waits until the form's thread has run all that was handed to it, so one
-// port raises one event at a time and bytes the handler left unread are known. A port that is
-// closed or fails is skipped, not reported.
+// port raises one event at a time and bytes the handler left unread are known (bytes that came
+// meanwhile are raised again). A port that is closed or fails is skipped, not reported.
 // The same thread hands each control of the open forms to AutoCheckOff and EnterNewLine.
 using System;
 using System.Collections.Generic;
@@ -35,6 +35,9 @@ namespace MonoSerial
 
         // Per open port: the number of bytes left unread after the last event (or last seen).
         private static readonly Dictionary<SerialPort, int> leftUnread = new Dictionary<SerialPort, int>();
+
+        // Open ports whose last event left as many bytes unread as it found: raised once more.
+        private static readonly HashSet<SerialPort> unchangedOnce = new HashSet<SerialPort>();
 
         /// <summary>Starts the polling thread. A second call does nothing.</summary>
         public static void Start()
@@ -97,7 +100,10 @@ namespace MonoSerial
                         gone.Add(port);
                 }
                 foreach (SerialPort port in gone)
+                {
                     leftUnread.Remove(port);
+                    unchangedOnce.Remove(port);
+                }
             }
         }
 
@@ -131,9 +137,11 @@ namespace MonoSerial
                 {
                     // Nothing new; if bytes were read elsewhere, count from what is left now.
                     leftUnread[port] = available;
+                    unchangedOnce.Remove(port);
                     return;
                 }
 
+                bool repeated = unchangedOnce.Remove(port);
                 leftUnread[port] = available;
                 onDataReceived.Invoke(port, new[] { charsEventArgs });
                 // Runs on the form's thread after what the handler handed to it.
@@ -146,7 +154,14 @@ namespace MonoSerial
                 }
                 if (call.IsCompleted)
                     form.EndInvoke(call);
-                leftUnread[port] = port.IsOpen ? port.BytesToRead : 0;
+                int after = port.IsOpen ? port.BytesToRead : 0;
+                // As many bytes as before: the handler left them unread, or it read them while as
+                // many new ones came. They are raised once more, and left unread only when that
+                // changes nothing either. Any other count is raised again if there are bytes.
+                bool unchanged = after == available;
+                leftUnread[port] = unchanged && repeated ? after : 0;
+                if (unchanged && !repeated)
+                    unchangedOnce.Add(port);
             }
             catch (TargetInvocationException e) when (port.IsOpen)
             {
