@@ -136,7 +136,8 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
 
         /// <summary>
         /// This handler runs on a SerialPort worker thread, not the UI thread. It fills the buffer,
-        /// sets markers and, from a version reply, the 10 S range flag; timer1_Tick acts on the markers.
+        /// sets markers and, from a version reply, the 10 S range flag; timer1_Tick acts on the
+        /// markers.
         /// </summary>
         private void serialPort1_DataReceived(System.Object sender, SerialDataReceivedEventArgs e)
         {

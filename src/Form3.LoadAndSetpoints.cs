@@ -600,7 +600,8 @@ namespace Bedienprogramm_elektronische_Lasten_V3x
         {
             slide_r.Value = numericEdit_r.Value;
 
-            // teiler_r follows the selected resistance range: set in Form3_Load, changed by every "ra=" reply.
+            // teiler_r follows the selected resistance range: set in Form3_Load, changed by every
+            // "ra=" reply.
             s_senden = s_senden + "r " + (numericEdit_r.Value * teiler_r).ToString() + "\r";
             r_abfragen = true;
         }
